@@ -72,16 +72,8 @@ namespace Telerik.Web.UI
         {
             IEnumerable<RadListBoxItem> shown = Sort == RadListBoxSort.Ascending ? Items.OrderBy(item => item.Text, StringComparer.CurrentCultureIgnoreCase) : (IEnumerable<RadListBoxItem>)Items;
             foreach (RadListBoxItem item in shown)
-            {
-                writer.AddAttribute(HtmlTextWriterAttribute.Value, item.Value);
-                if (item.Selected)
-                    writer.AddAttribute(HtmlTextWriterAttribute.Selected, "selected");
-                if (!item.Enabled)
-                    writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
-                writer.RenderBeginTag(HtmlTextWriterTag.Option);
-                writer.Write(HttpUtility.HtmlEncode(item.Text));
-                writer.RenderEndTag();
-            }
+                writer.Write("<option value=\"{0}\"{1}{2}>{3}</option>", HttpUtility.HtmlAttributeEncode(item.Value),
+                    item.Selected ? " selected=\"selected\"" : "", item.Enabled ? "" : " disabled=\"disabled\"", HttpUtility.HtmlEncode(item.Text));
         }
 
         protected override void OnPreRender(EventArgs e)
