@@ -9,6 +9,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
+using Mono.Data.Sqlite;
 
 namespace Web.Tests
 {
@@ -38,7 +39,7 @@ namespace Web.Tests
                 try
                 {
                     browser.Open();
-                    if (browser.Response.StatusCode == HttpStatusCode.OK)
+                    if (browser.Status == HttpStatusCode.OK)
                         return;
                 }
                 catch (WebException)
@@ -52,6 +53,21 @@ namespace Web.Tests
         public string Folder { get; }
 
         public string PageUrl { get; }
+
+        /// <summary>Runs SQL on the site's database and returns its rows, each row's values joined by '|'.</summary>
+        public List<string> Sql(string sql)
+        {
+            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(Folder, "App_Data", "passwords.db")))
+            using (var command = new SqliteCommand(sql, connection))
+            {
+                connection.Open();
+                var rows = new List<string>();
+                using (SqliteDataReader reader = command.ExecuteReader())
+                    while (reader.Read())
+                        rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(reader.GetValue)));
+                return rows;
+            }
+        }
 
         public void Dispose()
         {
@@ -73,7 +89,9 @@ namespace Web.Tests
 
         public string Html { get; private set; }
 
-        public HttpWebResponse Response { get; private set; }
+        public HttpStatusCode Status { get; private set; }
+
+        public string Location { get; private set; }
 
         public string Open()
         {
@@ -121,18 +139,23 @@ namespace Web.Tests
         private string Send(HttpWebRequest request)
         {
             request.AllowAutoRedirect = false;
+            HttpWebResponse response;
             try
             {
-                Response = (HttpWebResponse)request.GetResponse();
+                response = (HttpWebResponse)request.GetResponse();
             }
             catch (WebException error) when (error.Response != null)
             {
-                Response = (HttpWebResponse)error.Response;
+                response = (HttpWebResponse)error.Response;
             }
-            using (Response)
-            using (var reader = new StreamReader(Response.GetResponseStream()))
+            using (response)
+            using (var reader = new StreamReader(response.GetResponseStream()))
+            {
+                Status = response.StatusCode;
+                Location = response.Headers["Location"];
                 Html = reader.ReadToEnd();
-            if (Response.StatusCode == HttpStatusCode.InternalServerError)
+            }
+            if (Status == HttpStatusCode.InternalServerError)
                 throw new InvalidOperationException(Html);
             return Html;
         }
