@@ -165,6 +165,10 @@ namespace Web.Tests
             Assert.Equal(HttpStatusCode.Found, browser.Status);
             Assert.Equal("/", browser.Location);
             Assert.Equal(new[] { "10|1" }, site.Sql("SELECT PasswordID, PasswordListID FROM Passwords WHERE PasswordID = 10"));
+
+            browser.Follow();
+            Assert.Equal(HttpStatusCode.OK, browser.Status);
+            Assert.Contains("<iframe src=\"admin/passwords/bulkmove.aspx\"", browser.Html);
         }
     }
 }

@@ -98,6 +98,12 @@ namespace Web.Tests
             return Send(WebRequest.CreateHttp(site.PageUrl));
         }
 
+        /// <summary>Opens the page that the last response redirected to.</summary>
+        public string Follow()
+        {
+            return Send(WebRequest.CreateHttp(new Uri(new Uri(site.PageUrl), Location)));
+        }
+
         /// <summary>Posts the form as __doPostBack(target) would, with the fields given replacing those of the page.</summary>
         public string PostBack(string target, params (string Name, string[] Values)[] fields)
         {
