@@ -112,7 +112,7 @@ public partial class admin_passwords_bulkmove : System.Web.UI.Page
     protected void MoveButton_Click(object sender, EventArgs e)
     {
         List<long> passwords = SourcePasswords.SelectedItems.Select(password => long.Parse(password.Value)).ToList();
-        if (passwords.Count == 0 || DestinationPasswordList.SelectedItems.Count == 0)
+        if (passwords.Count == 0 || !DestinationPasswordList.SelectedItems.Any(list => list.Enabled))
         {
             RadAjaxManager1.ResponseScripts.Add("alert('Please select the Source Password(s) and the Destination Password List.'); clearLoadingAnimation();");
             return;

@@ -136,11 +136,13 @@ namespace Web.Tests
             Assert.True(Runs("processComplete();"));
         }
 
-        [Fact]
-        public void CopyMoveWithoutADestinationChangesNothing()
+        [Theory]
+        [InlineData("1", "10", new string[0])]
+        [InlineData("3", "13", new[] { "2" })]
+        public void CopyMoveWithoutAnEnabledDestinationChangesNothing(string list, string password, string[] destination)
         {
-            ShowPasswordsOf("1");
-            browser.PostBack("MoveButton", ("SourcePasswords", new[] { "10" }), ("CopyMoveRadioList", new[] { "Move" }));
+            browser.PostBack("ShowPasswordsButton", ("SourcePasswordLists", new[] { list }), ("DestinationPasswordList", destination));
+            browser.PostBack("MoveButton", ("SourcePasswords", new[] { password }), ("CopyMoveRadioList", new[] { "Move" }));
 
             Assert.Equal(new[] { "10|1", "11|1", "12|2", "13|3" }, site.Sql("SELECT PasswordID, PasswordListID FROM Passwords ORDER BY PasswordID"));
             Assert.True(Runs("alert('Please select the Source Password(s) and the Destination Password List.'); clearLoadingAnimation();"));
